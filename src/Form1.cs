@@ -174,15 +174,15 @@ namespace RegistryControlUtility
                 // Invalid, returned when no matching adapter is found, falls to the default and
                 // shows Bufferfill.
                 case FireProDmaMode.PacketPerBuffer:
-                    radioPacketperbuffer.Select();
+                    radioPacketperbuffer.Checked = true;
                     break;
                 
                 case FireProDmaMode.BufferFill:
-                    radioBufferfill.Select();
+                    radioBufferfill.Checked = true;
                     break;
 
                 default:
-                    radioBufferfill.Select();
+                    radioBufferfill.Checked = true;
                     break;
             }
 
