@@ -75,7 +75,7 @@ namespace RegistryControlUtility.Tests
         /// <summary>
         /// A new Form1, made and shown as Program makes it, on the tab of args[0].
         /// </summary>
-        protected Form1 Start(params string[] args)
+        protected void Start(params string[] args)
         {
             if (Form != null)
             {
@@ -83,7 +83,6 @@ namespace RegistryControlUtility.Tests
             }
             Form = new Form1(args);
             Form.Show();
-            return Form;
         }
 
         protected T Get<T>(string field)
