@@ -199,11 +199,10 @@ namespace RegistryControlUtility
             }
             else
             {
-                // Manual is checked before the text is set. Outside Initializing,
-                // radManual_CheckedChanged first parses the old text, and the TextChanged handler
-                // that follows parses the new one.
-                radManual.Checked = true;
+                // The text is set before Manual is checked, so that outside Initializing
+                // radManual_CheckedChanged parses the new count, not the old text.
                 txtGapCount.Text = registrySet.GapCount.ToString();
+                radManual.Checked = true;
             }
 
             // The checkboxes show "enabled" while the registry and registrySet hold "disabled",
@@ -293,8 +292,10 @@ namespace RegistryControlUtility
                             return FireProDmaMode.PacketPerBuffer;
                         }
                     }
+                    sub_key.Close();
                 }
             }
+            root_key.Close();
 
             // If FirePro miniport is not installed, return invalid 
             return FireProDmaMode.Invalid;
@@ -353,8 +354,10 @@ namespace RegistryControlUtility
                             return registry_val;
                         }
                     }
+                    sub_key.Close();
                 }
             }
+            root_key.Close();
 
             // If FirePro miniport is not installed, return 0 
             return 0;
@@ -392,7 +395,7 @@ namespace RegistryControlUtility
             if ( sub_key == null )
             {
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 return false;
             }
 
@@ -454,7 +457,7 @@ namespace RegistryControlUtility
                 if ( sub_key == null )
                 {
                     melremex_key.Close();
-                    melremex_key.Close();
+                    root_key.Close();
                     return is_FC2_Present;
                 }
 
@@ -536,7 +539,7 @@ namespace RegistryControlUtility
                 if (sub_key == null)
                 {
                     melremex_key.Close();
-                    melremex_key.Close();
+                    root_key.Close();
                     return false;
                 }
                 
@@ -581,7 +584,7 @@ namespace RegistryControlUtility
             if ( sub_key == null )
             {
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 return 0;
             }
 
@@ -622,7 +625,7 @@ namespace RegistryControlUtility
                 if ( sub_key == null )
                 {
                     melremex_key.Close();
-                    melremex_key.Close();
+                    root_key.Close();
                     return 0;
                 }
 
@@ -665,15 +668,21 @@ namespace RegistryControlUtility
             if ( sub_key == null )
             {
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 return false;
             }
 
             if (sub_key.GetValue(regKey) == null)
             {
+                melremex_key.Close();
+                root_key.Close();
+                sub_key.Close();
                 return false;
             }
 
+            melremex_key.Close();
+            root_key.Close();
+            sub_key.Close();
             return true;
         }
 
@@ -711,7 +720,7 @@ namespace RegistryControlUtility
             if ( sub_key == null )
             {
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 return false;
             }
 
@@ -822,10 +831,11 @@ namespace RegistryControlUtility
             {
                 try
                 {
-                    FileStream fs = new FileStream(dlg.FileName, FileMode.Open);
-                    XmlSerializer x = new XmlSerializer(typeof(MELREMEXRegistrySet));
-                    registrySet = (MELREMEXRegistrySet)x.Deserialize(fs);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(dlg.FileName, FileMode.Open))
+                    {
+                        XmlSerializer x = new XmlSerializer(typeof(MELREMEXRegistrySet));
+                        registrySet = (MELREMEXRegistrySet)x.Deserialize(fs);
+                    }
 
                     UpdateGUIControls();
                 }
@@ -874,6 +884,8 @@ namespace RegistryControlUtility
             sub_key = melremex_key.OpenSubKey("FlyCapture2", RegistryKeyPermissionCheck.ReadWriteSubTree);
             if(sub_key ==null)
             {
+                melremex_key.Close();
+                root_key.Close();
                 try
                 {
                     root_key = Registry.LocalMachine.OpenSubKey("SOFTWARE");
@@ -1061,9 +1073,12 @@ namespace RegistryControlUtility
                             MessageBox.Show("There was a problem changing DMA registry status.");
                             return;
                         }
+                        parameters_key.Close();
                     }
+                    sub_key.Close();
                 }
             }
+            root_key.Close();
 
             // The driver picks up the new mode only after a reboot.
             MessageBox.Show("A Reboot is required to let DMA change take effect", "Operation Succeeded", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1116,9 +1131,12 @@ namespace RegistryControlUtility
                             MessageBox.Show("There was a problem changing Gap Count registry status.");
                             return;
                         }
+                        parameters_key.Close();
                     }
+                    sub_key.Close();
                 }
             }
+            root_key.Close();
 
             // The new count takes effect once the 1394 adapters are restarted.
             MessageBox.Show("Please disable/enable 1394 adapters to let Gap Count change take effect", "Operation Succeeded", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1163,7 +1181,7 @@ namespace RegistryControlUtility
             {
                 MessageBox.Show(string.Format("The Registry Key: \"{0}\\{1}\" not found", melremex_key.Name, "FlyCapture2"));
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 result = false;
                 return;
             }
@@ -1236,7 +1254,7 @@ namespace RegistryControlUtility
             {
                 MessageBox.Show(string.Format("The Registry Key: \"{0}\\{1}\" not found", melremex_key.Name, "FlyCapture2"));
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 result = false;
                 return;
             }
@@ -1301,7 +1319,7 @@ namespace RegistryControlUtility
             {
                 MessageBox.Show(string.Format("The Registry Key: \"{0}\\{1}\" not found", melremex_key.Name, "FlyCapture2"));
                 melremex_key.Close();
-                melremex_key.Close();
+                root_key.Close();
                 result = false;
                 return;
             }
@@ -1397,9 +1415,8 @@ namespace RegistryControlUtility
         }
 
         /// <summary>
-        /// Skipped during Initializing: registrySet.GapCount already holds the registry value and
-        /// the text box has not been filled yet. Invalid text leaves GapCount at its previous
-        /// value.
+        /// Skipped during Initializing: registrySet.GapCount already holds the registry value.
+        /// Invalid text leaves GapCount at its previous value and disables Apply.
         /// </summary>
         private void radManual_CheckedChanged(object sender, EventArgs e)
         {
@@ -1409,6 +1426,10 @@ namespace RegistryControlUtility
                 if (int.TryParse(txtGapCount.Text, out tmpGapCount))
                 {
                     registrySet.GapCount = tmpGapCount;
+                }
+                else
+                {
+                    btnApplyGapCount.Enabled = false;
                 }
             }
         }
@@ -1435,10 +1456,11 @@ namespace RegistryControlUtility
 
                     if (radManual.Checked)
                     {
-                        // Pushes the new count into registrySet. It is called directly because
-                        // Manual is already checked, so its CheckedChanged will not fire again.
-                        radManual_CheckedChanged(this, null);
                         btnApplyGapCount.Enabled = true;
+                        // Pushes the new count into registrySet, or disables Apply again when the
+                        // digits are too many for an int. It is called directly because Manual is
+                        // already checked, so its CheckedChanged will not fire again.
+                        radManual_CheckedChanged(this, null);
                     }
                 }
                 else

@@ -119,6 +119,12 @@ namespace RegistryControlUtility.Tests
             Get<ToolStripMenuItem>("refreshStripMenuItem").PerformClick();
             Assert.IsFalse(Get<CheckBox>("chkDisableC1E").Checked);
             Assert.IsFalse(Get<CheckBox>("chkUSBEnumeration").Checked);
+
+            InstallDriver();
+            Get<TextBox>("txtGapCount").Text = "25";
+            Write(AdapterKey, "UsePingGapCount", 40);
+            Get<ToolStripMenuItem>("refreshStripMenuItem").PerformClick();
+            Assert.AreEqual("40", Get<TextBox>("txtGapCount").Text);
         }
 
         [Test]
